@@ -1,0 +1,16 @@
+// Stand-in for the maker's library ZzSoftApi, written from what Form1 calls: no update server is asked.
+using System.Reflection;
+
+namespace ZzSoftApi
+{
+    public static class AutoUpdate
+    {
+        /// <summary>
+        /// The running program's version, from its entry assembly.
+        /// </summary>
+        public static string GetVersion()
+        {
+            return Assembly.GetEntryAssembly().GetName().Version.ToString();
+        }
+    }
+}
