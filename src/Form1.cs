@@ -17,8 +17,8 @@ namespace WordArg
         public Form1()
         {
             InitializeComponent();
-            // jisuan and addThread read and write controls from their own threads; this turns off
-            // the cross-thread access check.
+            // jisuan and addThread are started from their own threads, which hand them to this
+            // form's thread with Invoke, as Mono's controls must not be touched from another thread.
             CheckForIllegalCrossThreadCalls = false;
             this.webBrowser1.Navigate("http://www.toolmaker.example/toolmaker/softapi/gg.php?pid=" + pid);
             this.Text = Text + "(" + AutoUpdate.GetVersion() + "版) 示例工坊出品 http://www.toolmaker.example/";
@@ -147,7 +147,7 @@ namespace WordArg
             this.BtnCal.Enabled = false;
             this.button2.Enabled = false;
             //开始执行计算
-            Thread th = new Thread(jisuan);
+            Thread th = new Thread(() => Invoke(new MethodInvoker(jisuan)));
             th.IsBackground = true;
             th.Start();
 
@@ -247,7 +247,7 @@ namespace WordArg
         {
             this.BtnCal.Enabled = false;
             this.button2.Enabled = false;
-            Thread th = new Thread(addThread);
+            Thread th = new Thread(() => Invoke(new MethodInvoker(addThread)));
             th.IsBackground = true;
             th.Start();
         }
