@@ -6,11 +6,12 @@ namespace ZzSoftApi
     public static class AutoUpdate
     {
         /// <summary>
-        /// The running program's version, from its entry assembly.
+        /// The running program's version, from its entry assembly, or from the caller's where a
+        /// host such as a test runner has none.
         /// </summary>
         public static string GetVersion()
         {
-            return Assembly.GetEntryAssembly().GetName().Version.ToString();
+            return (Assembly.GetEntryAssembly() ?? Assembly.GetCallingAssembly()).GetName().Version.ToString();
         }
     }
 }
