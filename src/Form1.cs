@@ -80,8 +80,9 @@ namespace WordArg
                 AllKeys.Add("");
                 foreach (string line in TxtKeyWord.Lines)
                 {
-                    // Blank lines are skipped and leave the combinations unchanged.
-                    if (line != "")
+                    // Blank lines, spaces alone included, are skipped and leave the combinations
+                    // unchanged.
+                    if (line.Trim(' ') != "")
                     {
                         List<string> keytmp = new List<string>();
                         string[] keys = line.Split(" ".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
@@ -91,14 +92,10 @@ namespace WordArg
                             {
                                 if (AllKeys[i] == "")
                                 {
-                                    // Every result is also appended to TxtTemp, which is cleared
-                                    // only by addThread, so repeated runs accumulate there.
-                                    TxtTemp.AppendText(AllKeys[i] + key + "\r\n");
                                     keytmp.Add(AllKeys[i] + key);
                                 }
                                 else
                                 {
-                                    TxtTemp.AppendText(AllKeys[i] + TxtSplit.Text + key + "\r\n");
                                     keytmp.Add(AllKeys[i] + TxtSplit.Text + key);
                                 }
                             }
@@ -111,6 +108,15 @@ namespace WordArg
                         {
                             AllKeys.Add(keytmp[i]);
                         }
+                    }
+                }
+                // Only the full combinations are appended to TxtTemp, which is cleared only by
+                // addThread, so repeated runs accumulate there.
+                foreach (string key in AllKeys)
+                {
+                    if (key != "")
+                    {
+                        TxtTemp.AppendText(key + "\r\n");
                     }
                 }
                 #endregion

@@ -122,12 +122,12 @@ namespace WordArg.Tests
         [Fact]
         public void ComputeJoinsEachGroupsWordsWithTheSeparator()
         {
-            // Paid, so the blank line does not count against the free limit.
+            // Paid, so the blank lines do not count against the free limit.
             form.User = new UserParam { aid = 1 };
-            Find<TextBox>("TxtKeyWord").Text = "a\u3000b\r\n\r\nx y";
+            Find<TextBox>("TxtKeyWord").Text = "a\u3000b\r\n\r\n \r\nx y";
             Find<TextBox>("TxtSplit").Text = "-";
             Click("BtnCal");
-            Assert.Equal("a\r\nb\r\na-x\r\nb-x\r\na-y\r\nb-y\r\n", Find<TextBox>("TxtTemp").Text);
+            Assert.Equal("a-x\r\nb-x\r\na-y\r\nb-y\r\n", Find<TextBox>("TxtTemp").Text);
         }
 
         [Fact]
@@ -146,7 +146,7 @@ namespace WordArg.Tests
 
             keyWord.Text = "a b\r\nx";
             Click("BtnCal");
-            Assert.Equal("a\r\nb\r\na x\r\nb x\r\n", Find<TextBox>("TxtTemp").Text);
+            Assert.Equal("a x\r\nb x\r\n", Find<TextBox>("TxtTemp").Text);
         }
 
         [Fact]
