@@ -31,7 +31,7 @@ namespace WordArg
             this.TxtSplit = new System.Windows.Forms.TextBox();
             this.BtnCal = new System.Windows.Forms.Button();
             this.TxtTemp = new System.Windows.Forms.TextBox();
-            this.button2 = new System.Windows.Forms.Button();
+            this.BtnAdd = new System.Windows.Forms.Button();
             this.TxtResult = new System.Windows.Forms.TextBox();
             this.TxtResultHint = new System.Windows.Forms.TextBox();
             this.LblHistory = new System.Windows.Forms.LinkLabel();
@@ -123,15 +123,15 @@ namespace WordArg
             this.TxtTemp.TabIndex = 17;
             this.TxtTemp.WordWrap = false;
             // 
-            // button2
+            // BtnAdd
             // 
-            this.button2.Location = new System.Drawing.Point(332, 154);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(36, 281);
-            this.button2.TabIndex = 18;
-            this.button2.Text = "加入结果";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.BtnAdd_Click);
+            this.BtnAdd.Location = new System.Drawing.Point(332, 154);
+            this.BtnAdd.Name = "BtnAdd";
+            this.BtnAdd.Size = new System.Drawing.Size(36, 281);
+            this.BtnAdd.TabIndex = 18;
+            this.BtnAdd.Text = "加入结果";
+            this.BtnAdd.UseVisualStyleBackColor = true;
+            this.BtnAdd.Click += new System.EventHandler(this.BtnAdd_Click);
             // 
             // TxtResult
             // 
@@ -199,7 +199,7 @@ namespace WordArg
             this.Controls.Add(this.LblHistory);
             this.Controls.Add(this.TxtResultHint);
             this.Controls.Add(this.TxtResult);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.BtnAdd);
             this.Controls.Add(this.TxtTemp);
             this.Controls.Add(this.BtnCal);
             this.Controls.Add(this.TxtSplit);
@@ -229,7 +229,7 @@ namespace WordArg
         private System.Windows.Forms.TextBox TxtSplit;
         private System.Windows.Forms.Button BtnCal;
         private System.Windows.Forms.TextBox TxtTemp;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button BtnAdd;
         private System.Windows.Forms.TextBox TxtResult;
         private System.Windows.Forms.TextBox TxtResultHint;
         private System.Windows.Forms.LinkLabel LblHistory;

@@ -127,7 +127,7 @@ namespace WordArg
             finally
             {
                 this.BtnCal.Enabled = true;
-                this.button2.Enabled = true;
+                this.BtnAdd.Enabled = true;
             }
         }
 
@@ -151,7 +151,7 @@ namespace WordArg
             // Both buttons share TxtTemp, so both stay disabled until the worker's finally block
             // enables them again.
             this.BtnCal.Enabled = false;
-            this.button2.Enabled = false;
+            this.BtnAdd.Enabled = false;
             //开始执行计算
             Thread th = new Thread(() => Invoke(new MethodInvoker(jisuan)));
             th.IsBackground = true;
@@ -245,14 +245,14 @@ namespace WordArg
             finally
             {
                 this.BtnCal.Enabled = true;
-                this.button2.Enabled = true;
+                this.BtnAdd.Enabled = true;
             }
             #endregion
         }
         private void BtnAdd_Click(object sender, EventArgs e)
         {
             this.BtnCal.Enabled = false;
-            this.button2.Enabled = false;
+            this.BtnAdd.Enabled = false;
             Thread th = new Thread(() => Invoke(new MethodInvoker(addThread)));
             th.IsBackground = true;
             th.Start();

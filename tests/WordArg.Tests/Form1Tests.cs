@@ -79,7 +79,7 @@ namespace WordArg.Tests
         void Click(string button)
         {
             Raise(Find<Button>(button), "OnClick", EventArgs.Empty);
-            WaitUntil(() => Find<Button>("BtnCal").Enabled && Find<Button>("button2").Enabled);
+            WaitUntil(() => Find<Button>("BtnCal").Enabled && Find<Button>("BtnAdd").Enabled);
         }
 
         string LogFileName()
@@ -157,7 +157,7 @@ namespace WordArg.Tests
             TextBox result = Find<TextBox>("TxtResult");
             result.Text = "a";
             temp.Text = "a\r\nb\r\nb\r\nc\r\n";
-            Click("button2");
+            Click("BtnAdd");
             Assert.Equal("a\r\nb\r\nc", result.Text);
             Assert.Equal("以下关键字重复:a,b,无法重复加入！", Find<TextBox>("TxtResultHint").Text);
             Assert.Equal("结果：共有3个", Find<Label>("LblResult").Text);
@@ -165,7 +165,7 @@ namespace WordArg.Tests
 
             // A second batch is appended below the first in the log.
             temp.Text = "d";
-            Click("button2");
+            Click("BtnAdd");
             Assert.Equal("", Find<TextBox>("TxtResultHint").Text);
             string[] log = File.ReadAllLines(LogFileName());
             Assert.Equal(5, log.Length);
@@ -191,7 +191,7 @@ namespace WordArg.Tests
             Assert.Equal("", shown);
 
             Find<TextBox>("TxtTemp").Text = "k";
-            Click("button2");
+            Click("BtnAdd");
             Answering(() => Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null)), read);
             Assert.Equal(File.ReadAllText(LogFileName()), shown);
             Assert.EndsWith("k" + Environment.NewLine, shown);
