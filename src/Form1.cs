@@ -165,40 +165,40 @@ namespace WordArg
         void addThread()
         {
             #region 判断是否重复,正确的加入结果中
-            List<string> FCF = new List<string>();
-            List<string> TP = new List<string>();
+            List<string> RepeatKeys = new List<string>();
+            List<string> AddedKeys = new List<string>();
             // Splitting on both '\r' and '\n' with RemoveEmptyEntries drops line breaks and blank
             // lines.
-            List<string> yan = new List<string>(TxtTemp.Text.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries));
-            List<string> hou = new List<string>(TxtResult.Text.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries));
-            for (int i = 0; i < yan.Count; i++)
+            List<string> TempKeys = new List<string>(TxtTemp.Text.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries));
+            List<string> ResultKeys = new List<string>(TxtResult.Text.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries));
+            for (int i = 0; i < TempKeys.Count; i++)
             {
-                if (hou.Contains(yan[i]))
+                if (ResultKeys.Contains(TempKeys[i]))
                 {
-                    FCF.Add(yan[i]);
+                    RepeatKeys.Add(TempKeys[i]);
                 }
                 else
                 {
-                    TP.Add(yan[i]);
-                    // Adding to hou at once means a repeat inside the same batch is also reported
-                    // as a duplicate.
-                    hou.Add(yan[i]);
+                    AddedKeys.Add(TempKeys[i]);
+                    // Adding to ResultKeys at once means a repeat inside the same batch is also
+                    // reported as a duplicate.
+                    ResultKeys.Add(TempKeys[i]);
                     if (this.TxtResult.Text == "")
                     {
-                        this.TxtResult.Text = yan[i];
+                        this.TxtResult.Text = TempKeys[i];
                     }
                     else
                     {
-                        this.TxtResult.Text += "\r\n" + yan[i];
+                        this.TxtResult.Text += "\r\n" + TempKeys[i];
                     }
                 }
             }
-            if (FCF.Count > 0)
+            if (RepeatKeys.Count > 0)
             {
                 TxtResultHint.Text = "以下关键字重复:";
-                for (int i = 0; i < FCF.Count; i++)
+                for (int i = 0; i < RepeatKeys.Count; i++)
                 {
-                    TxtResultHint.Text += FCF[i] + ",";
+                    TxtResultHint.Text += RepeatKeys[i] + ",";
                 }
                 TxtResultHint.Text += "无法重复加入！";
             }
@@ -221,10 +221,10 @@ namespace WordArg
                 }
                 // The count is spliced into the format string; its digits and the Chinese text are
                 // not date specifiers, so they appear as-is.
-                sbLOG.AppendLine(DateTime.Now.ToString("在 yyyy-MM-dd HH:mm:ss 添加了" + TP.Count + "个关键字"));
-                for (int i = 0; i < TP.Count; i++)
+                sbLOG.AppendLine(DateTime.Now.ToString("在 yyyy-MM-dd HH:mm:ss 添加了" + AddedKeys.Count + "个关键字"));
+                for (int i = 0; i < AddedKeys.Count; i++)
                 {
-                    sbLOG.AppendLine(TP[i]);
+                    sbLOG.AppendLine(AddedKeys[i]);
                 }
                 // FileMode.Create truncates, so the old log read above is written back with the
                 // new block at the end.
